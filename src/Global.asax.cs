@@ -1,0 +1,9 @@
+using System;
+using System.Web;
+
+namespace ASP
+{
+    public class global_asax : System.Web.HttpApplication
+    {
+    }
+}
