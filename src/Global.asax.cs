@@ -3,7 +3,7 @@ using System.Web;
 
 namespace ASP
 {
-    public class global_asax : System.Web.HttpApplication
+    public class global_asax : HttpApplication
     {
     }
 }
