@@ -20,7 +20,7 @@ public class ProjSettings
     /// <summary>
     /// 取得檔案從網站根目錄起的網址
     /// </summary>
-    public static string ResoveURL(string sUrl, Page page)
+    public static string ResolveURL(string sUrl, Page page)
     {
         return page.ResolveUrl("~/" + sUrl);
     }

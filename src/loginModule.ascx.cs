@@ -103,7 +103,7 @@ public class Common_UserControls_loginModule : System.Web.UI.UserControl
             sbDiv.AppendLine("<script language='javascript' type='text/javascript'>");
             sbDiv.AppendLine("$(document).ready(function() {");
             sbDiv.AppendLine("setTimeout(function(){");
-            sbDiv.AppendLine("var sUrl='" + ProjSettings.ResoveURL("warningIE.htm", this.Page) + "'");
+            sbDiv.AppendLine("var sUrl='" + ProjSettings.ResolveURL("warningIE.htm", this.Page) + "'");
             sbDiv.AppendLine("newAlert('<iframe src='+sUrl+' scrolling=no frameborder=0 marginheight=0 marginwidth=0 style=width:650px;height:417px></iframe>');");
             sbDiv.AppendLine("$('div[id*=divAlertDialog]').parent().parent().width(700);" +
                             "$('div[id*=divAlertDialog]').find('div:first').css('max-height','500px');");
